@@ -664,4 +664,31 @@ namespace BRANEREX {
         
         vbext_pp_locked = 1,
     }
+    
+    /// <summary>
+    /// Constants for enum BranerexDocProperties
+    /// </summary>
+    public enum BranerexDocProperties {
+        
+        /// <summary>
+        /// The kind of value a document property holds. The numbers cross to the host as they are.
+        /// </summary>
+        branerexPropertyTypeNumber = 1,
+        
+        branerexPropertyTypeBoolean = 2,
+        
+        branerexPropertyTypeDate = 3,
+        
+        branerexPropertyTypeString = 4,
+        
+        branerexPropertyTypeFloat = 5,
+    }
+    
+    /// <summary>
+    /// Constants for enum MEDIUMTYPE
+    /// </summary>
+    public enum MEDIUMTYPE {
+        
+        // No member is known here. The host's value still crosses as its integer.
+    }
 }

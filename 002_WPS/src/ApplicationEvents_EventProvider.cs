@@ -1367,6 +1367,30 @@ namespace WPS
         }
 
         /// <summary>
+        /// Each event of ApplicationEvents_Event runs the add_ and remove_ methods above. C# takes
+        /// those names as a class's own event accessors only, so the interface's events are
+        /// implemented explicitly.
+        /// </summary>
+        event global::WPS.ApplicationEvents_StartupEventHandler global::WPS.ApplicationEvents_Event.Startup { add { this.add_Startup(value); } remove { this.remove_Startup(value); } }
+        event global::WPS.ApplicationEvents_QuitEventHandler global::WPS.ApplicationEvents_Event.Quit { add { this.add_Quit(value); } remove { this.remove_Quit(value); } }
+        event global::WPS.ApplicationEvents_DocumentChangeEventHandler global::WPS.ApplicationEvents_Event.DocumentChange { add { this.add_DocumentChange(value); } remove { this.remove_DocumentChange(value); } }
+        event global::WPS.ApplicationEvents_DocumentOpenEventHandler global::WPS.ApplicationEvents_Event.DocumentOpen { add { this.add_DocumentOpen(value); } remove { this.remove_DocumentOpen(value); } }
+        event global::WPS.ApplicationEvents_DocumentBeforeCloseEventHandler global::WPS.ApplicationEvents_Event.DocumentBeforeClose { add { this.add_DocumentBeforeClose(value); } remove { this.remove_DocumentBeforeClose(value); } }
+        event global::WPS.ApplicationEvents_DocumentBeforePrintEventHandler global::WPS.ApplicationEvents_Event.DocumentBeforePrint { add { this.add_DocumentBeforePrint(value); } remove { this.remove_DocumentBeforePrint(value); } }
+        event global::WPS.ApplicationEvents_DocumentBeforeSaveEventHandler global::WPS.ApplicationEvents_Event.DocumentBeforeSave { add { this.add_DocumentBeforeSave(value); } remove { this.remove_DocumentBeforeSave(value); } }
+        event global::WPS.ApplicationEvents_NewDocumentEventHandler global::WPS.ApplicationEvents_Event.NewDocument { add { this.add_NewDocument(value); } remove { this.remove_NewDocument(value); } }
+        event global::WPS.ApplicationEvents_WindowActivateEventHandler global::WPS.ApplicationEvents_Event.WindowActivate { add { this.add_WindowActivate(value); } remove { this.remove_WindowActivate(value); } }
+        event global::WPS.ApplicationEvents_WindowDeactivateEventHandler global::WPS.ApplicationEvents_Event.WindowDeactivate { add { this.add_WindowDeactivate(value); } remove { this.remove_WindowDeactivate(value); } }
+        event global::WPS.ApplicationEvents_WindowSelectionChangeEventHandler global::WPS.ApplicationEvents_Event.WindowSelectionChange { add { this.add_WindowSelectionChange(value); } remove { this.remove_WindowSelectionChange(value); } }
+        event global::WPS.ApplicationEvents_WindowBeforeRightClickEventHandler global::WPS.ApplicationEvents_Event.WindowBeforeRightClick { add { this.add_WindowBeforeRightClick(value); } remove { this.remove_WindowBeforeRightClick(value); } }
+        event global::WPS.ApplicationEvents_WindowBeforeDoubleClickEventHandler global::WPS.ApplicationEvents_Event.WindowBeforeDoubleClick { add { this.add_WindowBeforeDoubleClick(value); } remove { this.remove_WindowBeforeDoubleClick(value); } }
+        event global::WPS.ApplicationEvents_WindowSizeEventHandler global::WPS.ApplicationEvents_Event.WindowSize { add { this.add_WindowSize(value); } remove { this.remove_WindowSize(value); } }
+        event global::WPS.ApplicationEvents_DocumentBeforePrintPreviewEventHandler global::WPS.ApplicationEvents_Event.DocumentBeforePrintPreview { add { this.add_DocumentBeforePrintPreview(value); } remove { this.remove_DocumentBeforePrintPreview(value); } }
+        event global::WPS.ApplicationEvents_DocumentAfterPrintPreviewCloseEventHandler global::WPS.ApplicationEvents_Event.DocumentAfterPrintPreviewClose { add { this.add_DocumentAfterPrintPreviewClose(value); } remove { this.remove_DocumentAfterPrintPreviewClose(value); } }
+        event global::WPS.ApplicationEvents_DocumentDirtyEventHandler global::WPS.ApplicationEvents_Event.DocumentDirty { add { this.add_DocumentDirty(value); } remove { this.remove_DocumentDirty(value); } }
+        event global::WPS.ApplicationEvents_DocumentAfterCloseEventHandler global::WPS.ApplicationEvents_Event.DocumentAfterClose { add { this.add_DocumentAfterClose(value); } remove { this.remove_DocumentAfterClose(value); } }
+
+        /// <summary>
         /// The reference must implement IConnectionPointContainer, or the cast throws
         /// InvalidCastException. No connection is made here; that waits for the first add.
         /// </summary>
@@ -1377,9 +1401,55 @@ namespace WPS
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Disconnect();
             // Keeps the runtime from queuing this instance's finalizer once Dispose has run.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Disconnects whatever a caller left added. An exception thrown here would end the
+        /// process, so none is let out.
+        /// </summary>
+        ~ApplicationEvents_EventProvider()
+        {
+            try
+            {
+                this.Disconnect();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Run by Dispose and the finalizer. Under the same lock as add and remove, it unadvises
+        /// every helper still in the list and releases the connection point, leaving both fields
+        /// null, so a later add looks the connection point up again.
+        /// </summary>
+        private void Disconnect()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (global::WPS.ApplicationEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
         }
     }
 }

@@ -1,0 +1,19 @@
+#pragma warning disable 1591
+
+namespace BRANEREX
+{
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The host's command bar combo box control, as ICommandBarComboBoxEvents hands it to a handler. No
+    /// caller uses a member of it, so none is declared. The GUID is assumed: no file here gives it, so
+    /// it follows the pattern of the neighbouring interfaces.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("0002861B-FFFE-0000-C000-000000111146")]
+    [TypeLibTypeAttribute(((short)(4288)))]
+    public interface CommandBarComboBox : BRANEREX.IBranerexDispObj
+    {
+    }
+}
