@@ -14,8 +14,8 @@ namespace HostStandIn
     /// </summary>
     public sealed class StandInApplication
     {
-        public const int E_NOTIMPL = unchecked((int)0x80004001);
-        public const int E_NOINTERFACE = unchecked((int)0x80004002);
+        private const int E_NOTIMPL = unchecked((int)0x80004001);
+        private const int E_NOINTERFACE = unchecked((int)0x80004002);
         public const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
         private static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
