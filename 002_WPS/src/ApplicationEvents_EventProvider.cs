@@ -9,7 +9,8 @@ namespace WPS
     /// <summary>
     /// Bridges the application's COM event source to managed event handlers. Each added handler
     /// gets its own sink helper and its own connection on one shared connection point. That
-    /// connection point is looked up on the first add and released when the last helper is removed.
+    /// connection point is looked up on the first add and released when the last helper is removed
+    /// or the provider is disposed.
     /// All add and remove calls lock on this instance, so they run one at a time.
     /// </summary>
     internal sealed class ApplicationEvents_EventProvider : global::WPS.ApplicationEvents_Event, IDisposable
@@ -20,12 +21,12 @@ namespace WPS
         private IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Holds one sink helper per added handler, across all event kinds. It is null exactly when
-        /// m_ConnectionPoint is null: Init sets both, and the last removal clears both.
+        /// m_ConnectionPoint is null: Init sets both, and the last removal or Disconnect clears both.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null before the first add and again after the last removal. The add methods use this
-        /// null test to decide whether to call Init.
+        /// Null before the first add and again after the last removal or Disconnect. The add methods
+        /// use this null test to decide whether to call Init.
         /// </summary>
         private IConnectionPoint m_ConnectionPoint;
 
