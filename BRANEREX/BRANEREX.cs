@@ -38,37 +38,37 @@ namespace BRANEREX {
         }
         
         /// <summary>
-        /// A TypeLibFunc value of 64 is the FHidden flag, which hides this member from type
-        /// browsers. It stays declared because it still occupies a vtable slot. Deleting it would
-        /// shift Id, Width and the members after it by one slot each.
+        /// The FHidden flag hides this member from type browsers. It stays declared because it still
+        /// occupies a vtable slot. Deleting it would shift Id, Width and the members after it by one
+        /// slot each.
         /// </summary>
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         
@@ -162,32 +162,32 @@ namespace BRANEREX {
         }
         
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         
@@ -282,32 +282,32 @@ namespace BRANEREX {
         }
         
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         
@@ -359,32 +359,32 @@ namespace BRANEREX {
         }
         
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         
@@ -459,32 +459,32 @@ namespace BRANEREX {
         }
         
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         

@@ -12,7 +12,7 @@ namespace BRANEREX
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("0002861B-FFFE-0000-C000-000000111146")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface CommandBarComboBox : BRANEREX.IBranerexDispObj
     {
     }

@@ -9,13 +9,12 @@ namespace BRANEREX
     
     
     /// <summary>
-    /// Dual COM interface for a document's property collection. The flags value 4160 sets the
-    /// dispatchable and dual type-library flags. It also implements IEnumerable so that foreach can
-    /// walk it.
+    /// Dual COM interface for a document's property collection. It also implements IEnumerable so
+    /// that foreach can walk it.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("8CC27FD1-177E-4527-B03B-30A07962D256")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface DocumentProperties : BRANEREX.IBranerexDispObj, System.Collections.IEnumerable
     {
         
@@ -77,44 +76,44 @@ namespace BRANEREX
         
         /// <summary>
         /// Redeclared from IBranerexDispObj because a COM import interface does not take its base's
-        /// vtable slots. Flag 64 hides it from type browsers.
+        /// vtable slots. FHidden hides it from type browsers.
         /// </summary>
         [DispIdAttribute(268435201)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispIdAttribute(268435202)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispIdAttribute(268435203)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispIdAttribute(268435204)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispIdAttribute(268435205)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispIdAttribute(268435206)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         
         /// <summary>
-        /// DispId -4 is the standard new-enum member, and flag 1 marks it restricted. The custom
-        /// marshaler wraps the returned IEnumVARIANT as an IEnumerator.
+        /// DispId -4 is the standard new-enum member, and FRestricted marks it restricted. The
+        /// custom marshaler wraps the returned IEnumVARIANT as an IEnumerator.
         /// </summary>
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
             "CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +

@@ -14,7 +14,7 @@ namespace BRANEREX
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("CA2A9BB6-76E4-4509-835A-EAC029FBC7EF")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [DefaultMemberAttribute("Value")]
     public interface DocumentProperty : BRANEREX.IBranerexDispObj
     {
@@ -140,32 +140,32 @@ namespace BRANEREX
         /// a different vtable slot.
         /// </summary>
         [DispIdAttribute(268435201)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispIdAttribute(268435202)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispIdAttribute(268435203)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispIdAttribute(268435204)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispIdAttribute(268435205)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispIdAttribute(268435206)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         

@@ -7,12 +7,11 @@ namespace BRANEREX
     
     
     /// <summary>
-    /// Source interface the add-in implements to receive button clicks. The flags value 4288 adds
-    /// non-extensible to dispatchable and dual.
+    /// Source interface the add-in implements to receive button clicks.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("000258F0-FFFE-0000-C000-000000111146")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ICommandBarButtonEvents
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace BRANEREX
     
     [ComImportAttribute()]
     [GuidAttribute("0002861A-FFFE-0000-C000-000000111146")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ICommandBarComboBoxEvents
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace BRANEREX
     
     [ComImportAttribute()]
     [GuidAttribute("000205F4-FFFE-0000-C000-000000111146")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface ICommandBarsEvents
     {
         /// <summary>

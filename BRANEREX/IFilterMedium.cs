@@ -8,12 +8,12 @@ namespace BRANEREX
     
     
     /// <summary>
-    /// Storage medium for filter data, dual and non-extensible according to flags 4288. Members
+    /// Storage medium for filter data, dual and non-extensible according to its flags. Members
     /// bind by declaration order, so keep them in place.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("0002D7C3-FFFE-0000-C000-000000111146")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual)]
     public interface IFilterMedium : BRANEREX.IBranerexDispObj
     {
         
@@ -81,32 +81,32 @@ namespace BRANEREX
         #region Methods
         
         [DispIdAttribute(268435201)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispIdAttribute(268435202)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispIdAttribute(268435203)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispIdAttribute(268435204)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispIdAttribute(268435205)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispIdAttribute(268435206)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         

@@ -14,7 +14,7 @@ namespace WPS
     [ComImportAttribute()]
     [GuidAttribute("000209FE-0000-4B30-A977-D214852036FE")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface ApplicationEvents
     {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
