@@ -46,7 +46,7 @@ namespace WPS
             // A failing HRESULT surfaces as an exception through interop. Both fields then stay
             // null, and the next add tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             // The list is created only after the lookup succeeded, which keeps both fields null
             // together on failure.
             this.m_aEventSinkHelpers = new ArrayList();
